@@ -1,0 +1,7 @@
+namespace torbetra.Common.View
+{
+	public interface ITreeListWindow
+	{
+		DevExpress.XtraTreeList.TreeList tlControls { get; }
+	}
+}
