@@ -32,11 +32,11 @@ namespace torbetra.Common.Mediator
 			set
 			{
 				value.tlControls.FocusedNodeChanged += tlControls_FocusedNodeChanged;
-				((Form)value).Load += BaseMediator_Load;
+				((Form)value).Load += View_Load;
 				_view = value;
 			}
 		}
-		void BaseMediator_Load(object sender, EventArgs e)
+		void View_Load(object sender, EventArgs e)
 		{
 			if (Splash != null) Splash.Close();
 		}
